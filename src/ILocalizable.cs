@@ -1,0 +1,5 @@
+// What UILocalizeUnity.UpdateUnityUI() localizes again.
+public interface ILocalizable
+{
+	void OnUnityLocalize ();
+}

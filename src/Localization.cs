@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 
 /// <summary>
-/// The current language: assign or edit dictionary, then call UILocalizeUnity.UpdateUnityUI().
+/// The current language; after a change, call UILocalizeUnity.UpdateUnityUI().
 /// </summary>
 public static class Localization
 {

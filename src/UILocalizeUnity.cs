@@ -40,6 +40,8 @@ public class UILocalizeUnity : MonoBehaviour, ILocalizable
 		OnUnityLocalize();
 	}
 
+	void OnDestroy () { elements?.Remove(this); }
+
 	public void OnUnityLocalize ()
 	{
 		// A null or empty key is shown unchanged, with no lookup.

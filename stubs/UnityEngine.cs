@@ -25,7 +25,7 @@ namespace UnityEngine
 
 		public T GetComponent<T> () where T : Component { return (T)gameObject.components.Find(c => c is T); }
 
-		// Calls a non-public method, as the engine calls OnEnable and Start.
+		// Calls a non-public method, as the engine does.
 		public void SendMessage (string methodName)
 		{
 			GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);

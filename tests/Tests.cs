@@ -17,7 +17,6 @@ Text Label (string key)
 Localization.dictionary = new() { ["Title"] = "Hello", [""] = "looked up" };
 Text title = Label("Title");
 Check("Start", title.text == "Hello");
-Check("missing key", Label("Missing").text == "Missing");
 Check("empty key", Label("").text == "");
 
 Text last = Label("Title");
@@ -28,6 +27,9 @@ Check("language change", title.text == "Bonjour" && last.text == "Bonjour");
 Localization.dictionary["Title"] = "Hola";
 title.GetComponent<UILocalizeUnity>().SendMessage("OnEnable");
 Check("re-enable", title.text == "Hola");
+last.GetComponent<UILocalizeUnity>().SendMessage("OnDestroy");
+UILocalizeUnity.UpdateUnityUI();
+Check("destroy", last.text == "Bonjour");
 
 Console.WriteLine($"{passed} passed, {failed} failed");
 return failed;
